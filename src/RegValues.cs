@@ -241,7 +241,7 @@ namespace NamosDefs
         public static string REG_SQL_SVR_DBUSER = "SVR_Database_Username";
 
         // New configuration for Replication
-        public static string REG_SQL_REPL_PROVIDER = "SVR_Provider";
+        public static string REG_SQL_REPL_PROVIDER = "Repl_Provider";
         public static string REG_SQL_REPL_ISEC = "Repl_Integrated_Security";
         public static string REG_SQL_REPL_DBNAME = "Repl_DbName";
         public static string REG_SQL_REPL_DBPASSWD = "Repl_Password";
@@ -549,11 +549,7 @@ namespace NamosDefs
     {
         // Free used ids by NAMOS 1000 - 9999
         PROCID_EPAY_PLUGIN = 9028,
-        /// <summary>
-        /// Shares 9007 with PROCID_PRICE_CHANGE below. A lookup by number cannot tell the two
-        /// apart, and converting to a name may give either one.
-        /// </summary>
-        PROCID_CRON = 9007,
+        PROCID_CRON = 9029,
         PROCID_OPT_SERVER = 9027,
         PROCID_OPT_DATA_SVR = 9025,
         PROCID_AVR = 9024,

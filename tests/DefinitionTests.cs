@@ -86,10 +86,13 @@ namespace NamosDefs.Tests
         }
 
         [Fact]
-        public void ProcessEndKeepsItsSharedValueAndStopHasTwoNames()
+        public void ProcessActionsKeepTheirValuesAndEachProcessHasItsOwnId()
         {
             Assert.Equal(-1001, (int)NAMOS_PROCESS_ACTION.ACTION_PROCESS_END);
             Assert.Equal(NAMOS_PROCESS_ACTION.ACTION_PROCESS_STOP, NAMOS_PROCESS_ACTION.ACTION_STOP_PROC);
+
+            int[] processIds = Numbers(typeof(NAMOS_PROCESS_IDS));
+            Assert.Equal(processIds.Length, processIds.Distinct().Count());
         }
 
         [Fact]
