@@ -294,8 +294,7 @@ namespace NamosDefs
         /// </summary>
         public static string REG_NAMOS_FC_PRICE_CHANGE_HANDLING = "FCPriceChangeHandling";
         /// <summary>
-        /// The carwash counterpart of the value above. It is assumed to take the same values, since
-        /// the shown code gives no separate list.
+        /// The carwash counterpart of the value above. It is assumed to take the same values.
         /// </summary>
         public static string REG_NAMOS_CW_PRICE_CHANGE_HANDLING = "CWPriceChangeHandling";
 
